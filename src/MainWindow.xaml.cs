@@ -1,6 +1,7 @@
 namespace Sesion_2;
 
 using System.Windows;
+using System.Windows.Controls;
 using System.Windows.Input;
 
 /// <summary>
